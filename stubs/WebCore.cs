@@ -1,0 +1,51 @@
+// Stand-in for the host runtime's screen types: the host cannot be had, so this declares the
+// screen entry points (IILBO), the context entry points (IContext) and the objects that the host
+// hands to the callout class, with only the members that the host or the plug-in calls.
+using System.Xml;
+using Ramco.VW.RT.Web.Controls;
+
+namespace Ramco.VW.RT.Web.Core
+{
+	public interface IILBO
+	{
+		IControl GetControl(string sControlID);
+		string GetDataItem(string sLinkID, string sDataItemName, long nInstance);
+		void SetDataItem(string sLinkID, string sDataItemName, long nInstance, string sValue);
+		void UpdateScreenData(string sTabName, XmlNode nodeScreenInfo);
+		IGlobalVariable GetVariable(string sVariable);
+		bool PerformTask(string sControlID, string sEventName, string sEventDetails, out string sTargetURL);
+		long GetDataItemInstances(string sLinkID, string sDataItemName);
+		bool PreProcess1();
+		bool PreProcess2();
+		bool PreProcess3();
+		void ResetControls();
+		void GetScreenData(string sTabName, XmlNode nodeScreenInfo);
+		void GetTaskData(string sTabName, string sTaskName, XmlNode nodeScreenInfo);
+		string GetDisplayURL(string sTabName);
+	}
+
+	public interface IContext
+	{
+		void SetContextValue(string sContextName, object sContextValue);
+		object GetContextValue(string sContextName);
+	}
+
+	public interface IGlobalVariable
+	{
+	}
+
+	public interface IScreenObjectLauncher
+	{
+	}
+
+	public class VWRequestState
+	{
+	}
+}
+
+namespace Ramco.VW.RT.Web.Core.Data
+{
+	public interface IDataBroker
+	{
+	}
+}
